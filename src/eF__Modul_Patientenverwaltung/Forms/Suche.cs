@@ -109,28 +109,6 @@ namespace eFÜ_Modul_Patientenverwaltung.Forms
 			this.OpenPatienten();
 		}
 
-		public static T Deserialize<T>(string xml)
-		{
-			T result;
-			if (string.IsNullOrEmpty(xml))
-			{
-				result = default(T);
-			}
-			else
-			{
-				XmlSerializer xmlSerializer = new XmlSerializer(typeof(T));
-				XmlReaderSettings settings = new XmlReaderSettings();
-				using (StringReader stringReader = new StringReader(xml))
-				{
-					using (XmlReader xmlReader = XmlReader.Create(stringReader, settings))
-					{
-						result = (T)xmlSerializer.Deserialize(xmlReader);
-					}
-				}
-			}
-			return result;
-		}
-
 		private void Akt()
 		{
 			foreach (DataGridViewRow dataGridViewRow in this.tbl_patienten.Rows)
@@ -684,31 +662,10 @@ namespace eFÜ_Modul_Patientenverwaltung.Forms
 			}
 		}
 
-		public static string Serialize<T>(T value)
-		{
-			if (value == null)
-			{
-				return null;
-			}
-			XmlSerializer xmlSerializer = new XmlSerializer(typeof(T));
-			XmlWriterSettings settings = new XmlWriterSettings();
-			settings.Encoding = new UnicodeEncoding(false, false);
-			settings.Indent = false;
-			settings.OmitXmlDeclaration = false;
-			using (StringWriter stringWriter = new StringWriter())
-			{
-				using (XmlWriter xmlWriter = XmlWriter.Create(stringWriter, settings))
-				{
-					xmlSerializer.Serialize(xmlWriter, value);
-				}
-				return stringWriter.ToString();
-			}
-		}
-
 		private void SavePatienten()
 		{
 			Verschlüsslung verschlüsslung = new Verschlüsslung("pat");
-			File.WriteAllText(this.PfadEinsatz + "\\Patienten\\Patienten_Lokal.xml", verschlüsslung.Verschlüsseln(Serialize<List<Patient>>(this.Patienten)));
+			File.WriteAllText(this.PfadEinsatz + "\\Patienten\\Patienten_Lokal.xml", verschlüsslung.Verschlüsseln(XMLWrapper.Serialize<List<Patient>>(this.Patienten)));
 		}
 
 		private void button1_Click(object sender, EventArgs e)

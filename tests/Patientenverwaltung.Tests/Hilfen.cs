@@ -1,0 +1,84 @@
+/*
+ * Test helpers: the module's folder under Documents, writing Patienten.xml as the module does,
+ * finding a window's controls and menu items by name, and answering modal dialogs.
+ */
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using eFÜ_Modul_Patientenverwaltung.Klassen;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Patientenverwaltung.Tests
+{
+    static class Hilfen
+    {
+        public static string Ordner
+        {
+            get { return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "eFÜ-Patientenverwaltung"); }
+        }
+
+        public static string PatientenDatei
+        {
+            get { return Path.Combine(Ordner, "Patienten.xml"); }
+        }
+
+        /// <summary>Clears the module's folder and lays out Stammdaten and Config as the start does.</summary>
+        public static void NeuerOrdner()
+        {
+            if (Directory.Exists(Ordner)) Directory.Delete(Ordner, true);
+            Directory.CreateDirectory(Path.Combine(Ordner, "Stammdaten"));
+            Directory.CreateDirectory(Path.Combine(Ordner, "Config"));
+        }
+
+        public static void SchreibePatienten(params Patient[] patienten)
+        {
+            File.WriteAllText(PatientenDatei, new Verschlüsslung("pat").Verschlüsseln(XMLWrapper.Serialize(patienten.ToList())));
+        }
+
+        public static List<Patient> LiesPatienten()
+        {
+            return XMLWrapper.Deserialize<List<Patient>>(new Verschlüsslung("pat").Entschlüsseln(File.ReadAllText(PatientenDatei)));
+        }
+
+        public static T Element<T>(Control fenster, string name) where T : Control
+        {
+            return (T)fenster.Controls.Find(name, true).Single();
+        }
+
+        public static ToolStripItem Menü(Control fenster, string name)
+        {
+            return Alle(fenster).OfType<ToolStrip>().SelectMany(t => t.Items.Find(name, true)).Single();
+        }
+
+        private static IEnumerable<Control> Alle(Control c)
+        {
+            return c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(Alle(k)));
+        }
+
+        /// <summary>
+        /// Runs aktion, which opens modal windows, and hands each window that opens meanwhile to
+        /// antwort in turn; antwort closes it. Fails when fewer windows opened than answers given.
+        /// </summary>
+        public static void MitDialogen(Action aktion, params Action<Form>[] antworten)
+        {
+            var offen = new Queue<Action<Form>>(antworten);
+            var gesehen = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                Form neu = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && !gesehen.Contains(f));
+                if (neu == null || offen.Count == 0) return;
+                gesehen.Add(neu);
+                offen.Dequeue()(neu);
+            };
+            timer.Start();
+            try { aktion(); }
+            finally { timer.Stop(); timer.Dispose(); }
+            Assert.Empty(offen);
+        }
+    }
+}
