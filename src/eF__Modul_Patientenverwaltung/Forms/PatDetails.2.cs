@@ -696,7 +696,7 @@ namespace eFÜ_Modul_Patientenverwaltung.Forms
             }
         }
 
-        private string BoolToString(bool b)
+        internal static string BoolToString(bool b)
         {
             if (b) { return "ja"; }
             else { return "nein"; }

@@ -91,6 +91,7 @@ namespace eFÜ_Modul_Patientenverwaltung.Forms
             this.druckenToolStripMenuItem.Name = "druckenToolStripMenuItem";
             this.druckenToolStripMenuItem.Size = new System.Drawing.Size(151, 30);
             this.druckenToolStripMenuItem.Text = "Drucken";
+            this.druckenToolStripMenuItem.Click += new System.EventHandler(this.druckenToolStripMenuItem_Click);
             // 
             // lb_tot
             // 

@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Drawing.Printing;
 using System.IO;
 using eFÜ_Modul_Patientenverwaltung.Klassen;
@@ -261,6 +262,25 @@ namespace eFÜ_Modul_Patientenverwaltung.Forms
         private void button1_Click(object sender, EventArgs e)
         {
             this.Close();
+        }
+
+        private void druckenToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            PrintDocument printDocument = new PrintDocument();
+            printDocument.DocumentName = "Statistik";
+            printDocument.PrintPage += (s, ev) =>
+            {
+                Bitmap bild = new Bitmap(this.Width, this.Height);
+                this.DrawToBitmap(bild, new Rectangle(0, 0, bild.Width, bild.Height));
+                ev.Graphics.DrawImage(bild, 30, 50);
+            };
+            PrintDialog printDialog = new PrintDialog();
+            printDialog.Document = printDocument;
+            printDialog.UseEXDialog = true;
+            if (DialogResult.OK == printDialog.ShowDialog())
+            {
+                printDocument.Print();
+            }
         }
     }
 }

@@ -171,15 +171,15 @@ namespace eFÜ_Modul_Patientenverwaltung.Forms
 				}
 				try
 				{
-					switch ((int)dataGridViewRow.Cells[4].Value)
+					switch (Convert.ToInt32(dataGridViewRow.Cells[3].Value))
 					{
 						case 0:
 						case 1:
-							dataGridViewRow.Cells[4].Style.BackColor = Color.DarkRed;
+							dataGridViewRow.Cells[3].Style.BackColor = Color.DarkRed;
 							break;
 						case 2:
 						case 3:
-							dataGridViewRow.Cells[4].Style.BackColor = Color.Red;
+							dataGridViewRow.Cells[3].Style.BackColor = Color.Red;
 							break;
 						case 4:
 						case 5:
@@ -192,15 +192,15 @@ namespace eFÜ_Modul_Patientenverwaltung.Forms
 						case 12:
 						case 13:
 						case 14:
-							dataGridViewRow.Cells[4].Style.BackColor = Color.OrangeRed;
+							dataGridViewRow.Cells[3].Style.BackColor = Color.OrangeRed;
 							break;
 						case 15:
 						case 16:
 						case 17:
-							dataGridViewRow.Cells[4].Style.BackColor = Color.Orange;
+							dataGridViewRow.Cells[3].Style.BackColor = Color.Orange;
 							break;
 						default:
-							dataGridViewRow.Cells[4].Style.BackColor = Color.White;
+							dataGridViewRow.Cells[3].Style.BackColor = Color.White;
 							break;
 					}
 				}
@@ -665,7 +665,7 @@ namespace eFÜ_Modul_Patientenverwaltung.Forms
 		private void SavePatienten()
 		{
 			Verschlüsslung verschlüsslung = new Verschlüsslung("pat");
-			File.WriteAllText(this.PfadEinsatz + "\\Patienten\\Patienten_Lokal.xml", verschlüsslung.Verschlüsseln(XMLWrapper.Serialize<List<Patient>>(this.Patienten)));
+			File.WriteAllText(Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\eFÜ-Patientenverwaltung\\Patienten.xml", verschlüsslung.Verschlüsseln(XMLWrapper.Serialize<List<Patient>>(this.Patienten)));
 		}
 
 		private void button1_Click(object sender, EventArgs e)
@@ -710,7 +710,7 @@ namespace eFÜ_Modul_Patientenverwaltung.Forms
 			}
 			foreach (Patient patient in treffer)
 			{
-				this.tbl_patienten.Rows.Add(new object[] { patient.PatNr, patient.Triage, patient.Name, Get_Alter(patient.Geburstag).ToString() });
+				this.tbl_patienten.Rows.Add(new object[] { patient.PatNr, patient.Triage, patient.Name, Get_Alter(patient.Geburstag).ToString(), patient.Geschlecht, PatDetails.BoolToString(patient.NAPflichtig), PatDetails.BoolToString(patient.Transportpflichtig), PatDetails.BoolToString(patient.Intubiert), PatDetails.BoolToString(patient.Infektiös) });
 			}
 			this.Akt();
 		}
