@@ -61,24 +61,44 @@ namespace Patientenverwaltung.Tests
 
         /// <summary>
         /// Runs aktion, which opens modal windows, and hands each window that opens meanwhile to
-        /// antwort in turn; antwort closes it. Fails when fewer windows opened than answers given.
+        /// antwort in turn; antwort closes it. Fails when the windows that opened are not as many
+        /// as the answers given (a window beyond them is closed).
         /// </summary>
         public static void MitDialogen(Action aktion, params Action<Form>[] antworten)
         {
             var offen = new Queue<Action<Form>>(antworten);
             var gesehen = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+            int zuviel = 0;
             var timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
                 Form neu = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && !gesehen.Contains(f));
-                if (neu == null || offen.Count == 0) return;
+                if (neu == null) return;
                 gesehen.Add(neu);
-                offen.Dequeue()(neu);
+                if (offen.Count == 0) { zuviel++; neu.Close(); }
+                else offen.Dequeue()(neu);
             };
             timer.Start();
             try { aktion(); }
             finally { timer.Stop(); timer.Dispose(); }
             Assert.Empty(offen);
+            Assert.Equal(0, zuviel);
+        }
+
+        /// <summary>Answers a save dialog: types the file name and saves.</summary>
+        public static Action<Form> SpeichernUnter(string datei)
+        {
+            return f =>
+            {
+                f.Controls.OfType<ComboBox>().Last(c => c.GetType() == typeof(ComboBox)).Text = datei;
+                ((Button)f.AcceptButton).PerformClick();
+            };
+        }
+
+        /// <summary>Answers a message box or window with its first button of that text.</summary>
+        public static Action<Form> Klicke(string text)
+        {
+            return f => Alle(f).OfType<Button>().First(b => b.Text == text).PerformClick();
         }
     }
 }

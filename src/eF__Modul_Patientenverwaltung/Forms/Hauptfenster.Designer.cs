@@ -18,6 +18,9 @@ namespace eFÜ_Modul_Patientenverwaltung.Forms
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
             this.sucheToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.statistikToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.krankenhausHinzufügenToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.csvExportToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.gslExportToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.tbl_patienten = new System.Windows.Forms.DataGridView();
             this.col_patnr = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.col_triage = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -34,7 +37,10 @@ namespace eFÜ_Modul_Patientenverwaltung.Forms
             this.menuStrip1.Font = new System.Drawing.Font("Segoe UI", 8F);
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.sucheToolStripMenuItem,
-            this.statistikToolStripMenuItem});
+            this.statistikToolStripMenuItem,
+            this.krankenhausHinzufügenToolStripMenuItem,
+            this.csvExportToolStripMenuItem,
+            this.gslExportToolStripMenuItem});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
             this.menuStrip1.Size = new System.Drawing.Size(784, 25);
@@ -56,6 +62,30 @@ namespace eFÜ_Modul_Patientenverwaltung.Forms
             this.statistikToolStripMenuItem.Size = new System.Drawing.Size(62, 21);
             this.statistikToolStripMenuItem.Text = "Statistik";
             this.statistikToolStripMenuItem.Click += new System.EventHandler(this.statistikToolStripMenuItem_Click);
+            // 
+            // krankenhausHinzufügenToolStripMenuItem
+            // 
+            this.krankenhausHinzufügenToolStripMenuItem.ForeColor = System.Drawing.Color.White;
+            this.krankenhausHinzufügenToolStripMenuItem.Name = "krankenhausHinzufügenToolStripMenuItem";
+            this.krankenhausHinzufügenToolStripMenuItem.Size = new System.Drawing.Size(150, 21);
+            this.krankenhausHinzufügenToolStripMenuItem.Text = "Krankenhaus hinzufügen";
+            this.krankenhausHinzufügenToolStripMenuItem.Click += new System.EventHandler(this.krankenhausHinzufügenToolStripMenuItem_Click);
+            // 
+            // csvExportToolStripMenuItem
+            // 
+            this.csvExportToolStripMenuItem.ForeColor = System.Drawing.Color.White;
+            this.csvExportToolStripMenuItem.Name = "csvExportToolStripMenuItem";
+            this.csvExportToolStripMenuItem.Size = new System.Drawing.Size(76, 21);
+            this.csvExportToolStripMenuItem.Text = "CSV-Export";
+            this.csvExportToolStripMenuItem.Click += new System.EventHandler(this.csvExportToolStripMenuItem_Click);
+            // 
+            // gslExportToolStripMenuItem
+            // 
+            this.gslExportToolStripMenuItem.ForeColor = System.Drawing.Color.White;
+            this.gslExportToolStripMenuItem.Name = "gslExportToolStripMenuItem";
+            this.gslExportToolStripMenuItem.Size = new System.Drawing.Size(76, 21);
+            this.gslExportToolStripMenuItem.Text = "GSL-Export";
+            this.gslExportToolStripMenuItem.Click += new System.EventHandler(this.gslExportToolStripMenuItem_Click);
             // 
             // tbl_patienten
             // 
@@ -133,6 +163,9 @@ namespace eFÜ_Modul_Patientenverwaltung.Forms
         private System.Windows.Forms.MenuStrip menuStrip1;
         private System.Windows.Forms.ToolStripMenuItem sucheToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem statistikToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem krankenhausHinzufügenToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem csvExportToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem gslExportToolStripMenuItem;
         private System.Windows.Forms.DataGridView tbl_patienten;
         private System.Windows.Forms.DataGridViewTextBoxColumn col_patnr;
         private System.Windows.Forms.DataGridViewTextBoxColumn col_triage;

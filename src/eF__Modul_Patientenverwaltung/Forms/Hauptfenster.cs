@@ -6,6 +6,8 @@ using System.Collections.Generic;
 using System.IO;
 using System.Windows.Forms;
 using eFÜ_Modul_Patientenverwaltung.Klassen;
+using eFÜ.Einsatzmanager.Klassen;
+using eFÜ.General.Klassen;
 
 namespace eFÜ_Modul_Patientenverwaltung.Forms
 {
@@ -14,6 +16,8 @@ namespace eFÜ_Modul_Patientenverwaltung.Forms
         public string PfadEinsatz { get; set; }
 
         private List<Patient> Patienten = new List<Patient>();
+
+        private CStammdaten Stammdaten = new CStammdaten();
 
         public Hauptfenster()
         {
@@ -57,6 +61,27 @@ namespace eFÜ_Modul_Patientenverwaltung.Forms
             Statistik statistik = new Statistik();
             statistik.PfadEinsatz = PfadEinsatz;
             statistik.ShowDialog();
+        }
+
+        private void krankenhausHinzufügenToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            KrankenhausHinzufügen formular = new KrankenhausHinzufügen();
+            formular.PfadEinsatz = PfadEinsatz;
+            if (formular.ShowDialog() == DialogResult.OK)
+            {
+                Stammdaten.KHS.Add(new Krankenhaus { Name = formular.NameKH, Straße = formular.Straße, PLZ = formular.PLZ, Ort = formular.Ort, TelNr = formular.TelNr, FaxNr = formular.FaxNr, Fachrichtungen = formular.Fachrichtungen });
+                Stammdaten.Save();
+            }
+        }
+
+        private void csvExportToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            new CSV_Converter().Export(";", "Patienten", tbl_patienten);
+        }
+
+        private void gslExportToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            new CSV_Converter().ExportToGSL(Patienten);
         }
     }
 }

@@ -123,9 +123,9 @@ namespace eFÜ.General.Klassen
                     sb.Append(pat.Name + ";");
                     sb.Append(pat.Vorname + ";");
                     sb.Append(pat.Geburstag + ";");
+                    sb.Append(pat.Straße + ";");
+                    sb.Append(pat.PLZ + ";");
                     sb.Append(pat.Ort + ";");
-                    sb.Append("PLZ;");
-                    sb.Append("Wohnort;");
                     sb.Append("Land;");
                     sb.Append(Environment.NewLine);
                 }
