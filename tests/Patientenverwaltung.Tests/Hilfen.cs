@@ -6,6 +6,8 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
+using Timer = System.Windows.Forms.Timer;
 using System.Windows.Forms;
 using eFÜ_Modul_Patientenverwaltung.Klassen;
 using Xunit;
@@ -51,7 +53,12 @@ namespace Patientenverwaltung.Tests
 
         public static ToolStripItem Menü(Control fenster, string name)
         {
-            return Alle(fenster).OfType<ToolStrip>().SelectMany(t => t.Items.Find(name, true)).Single();
+            return Alle(fenster).OfType<ToolStrip>().SelectMany(t => Einträge(t.Items)).Single(i => i.Name == name);
+        }
+
+        private static IEnumerable<ToolStripItem> Einträge(ToolStripItemCollection items)
+        {
+            return items.Cast<ToolStripItem>().SelectMany(i => new[] { i }.Concat(i is ToolStripDropDownItem d ? Einträge(d.DropDownItems) : new ToolStripItem[0]));
         }
 
         private static IEnumerable<Control> Alle(Control c)
@@ -99,6 +106,28 @@ namespace Patientenverwaltung.Tests
         public static Action<Form> Klicke(string text)
         {
             return f => Alle(f).OfType<Button>().First(b => b.Text == text).PerformClick();
+        }
+
+        /// <summary>
+        /// Runs drucken and counts the pages of the PDF that the CUPS-PDF printer writes for it into
+        /// PDF/ under the user's home; 0 when none comes within a minute.
+        /// </summary>
+        public static int GedruckteSeiten(Action drucken)
+        {
+            string home = File.ReadAllLines("/etc/passwd").Select(z => z.Split(':')).First(f => f[0] == Environment.UserName)[5];
+            string ordner = Path.Combine(home, "PDF");
+            Func<string[]> pdfs = () => Directory.Exists(ordner) ? Directory.GetFiles(ordner) : new string[0];
+            string[] vorher = pdfs();
+            drucken();
+            for (int i = 0; i < 600; i++)
+            {
+                string neu = pdfs().Except(vorher).FirstOrDefault();
+                string inhalt = neu == null ? "" : File.ReadAllText(neu);
+                if (inhalt.TrimEnd().EndsWith("%%EOF"))
+                    return Regex.Matches(inhalt, @"/Type\s*/Page[^s]").Count;
+                System.Threading.Thread.Sleep(100);
+            }
+            return 0;
         }
     }
 }

@@ -24,5 +24,17 @@ namespace Patientenverwaltung.Tests
                 Assert.Equal(0, Hilfen.Element<Panel>(statistik, "p_t2_ort").Width);
             }
         }
+
+        [Fact]
+        public void DruckenGibtEineSeite()
+        {
+            SucheTests.DreiPatienten();
+            using (var statistik = new Statistik { PfadEinsatz = Hilfen.Ordner })
+            {
+                statistik.Show();
+                Assert.Equal(1, Hilfen.GedruckteSeiten(() =>
+                    Hilfen.MitDialogen(Hilfen.Menü(statistik, "druckenToolStripMenuItem").PerformClick, Hilfen.Klicke("OK"))));
+            }
+        }
     }
 }

@@ -270,8 +270,18 @@ namespace eFÜ_Modul_Patientenverwaltung.Forms
             printDocument.DocumentName = "Statistik";
             printDocument.PrintPage += (s, ev) =>
             {
-                Bitmap bild = new Bitmap(this.Width, this.Height);
-                this.DrawToBitmap(bild, new Rectangle(0, 0, bild.Width, bild.Height));
+                Bitmap bild = new Bitmap(this.ClientSize.Width, this.ClientSize.Height);
+                using (Graphics g = Graphics.FromImage(bild))
+                {
+                    g.Clear(Color.White);
+                    foreach (Control c in this.Controls)
+                    {
+                        if (c is Label)
+                            g.DrawString(c.Text, c.Font, new SolidBrush(c.ForeColor), c.Location);
+                        if (c is Panel)
+                            g.FillRectangle(new SolidBrush(c.BackColor), c.Bounds);
+                    }
+                }
                 ev.Graphics.DrawImage(bild, 30, 50);
             };
             PrintDialog printDialog = new PrintDialog();
