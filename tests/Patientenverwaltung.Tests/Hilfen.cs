@@ -110,7 +110,7 @@ namespace Patientenverwaltung.Tests
 
         /// <summary>
         /// Runs drucken and counts the pages of the PDF that the CUPS-PDF printer writes for it into
-        /// PDF/ under the user's home; 0 when none comes within a minute.
+        /// PDF/ under the user's home; 0 when none comes within two minutes.
         /// </summary>
         public static int GedruckteSeiten(Action drucken)
         {
@@ -119,7 +119,7 @@ namespace Patientenverwaltung.Tests
             Func<string[]> pdfs = () => Directory.Exists(ordner) ? Directory.GetFiles(ordner) : new string[0];
             string[] vorher = pdfs();
             drucken();
-            for (int i = 0; i < 600; i++)
+            for (int i = 0; i < 1200; i++)
             {
                 string neu = pdfs().Except(vorher).FirstOrDefault();
                 string inhalt = neu == null ? "" : File.ReadAllText(neu);

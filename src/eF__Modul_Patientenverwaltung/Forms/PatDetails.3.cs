@@ -509,6 +509,7 @@ namespace eFÜ_Modul_Patientenverwaltung.Forms
                 else
                 {
                     tb.BackColor = Color.White;
+                    PatNrEindeutig = true;
                 }
             }
             else

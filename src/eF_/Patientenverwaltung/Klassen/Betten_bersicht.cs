@@ -122,14 +122,12 @@ namespace eFÜ.Patientenverwaltung.Klassen
         #region [Klasse]
         public List<Bett> GetBelegteBetten()
         {
-            List<Bett> BelegteBetten = new List<Bett>();
-            return BelegteBetten;
+            return Betten.FindAll(x => x.Belegt);
         }
 
         public List<Bett> GetFreiBetten()
         {
-            List<Bett> FreieBetten = new List<Bett>();
-            return FreieBetten;
+            return Betten.FindAll(x => !x.Belegt);
         }
 
         #endregion
