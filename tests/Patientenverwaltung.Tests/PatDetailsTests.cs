@@ -208,8 +208,8 @@ namespace Patientenverwaltung.Tests
         private static void Bearbeite(Suche suche, params Action<Form>[] antworten)
         {
             var tabelle = E<DataGridView>(suche, "tbl_patienten");
-            var doppelklick = typeof(Suche).GetMethod("tbl_patienten_CellContentDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance);
-            Hilfen.MitDialogen(() => doppelklick.Invoke(suche, new object[] { tabelle, new DataGridViewCellEventArgs(0, 0) }), antworten);
+            var doppelklick = typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance);
+            Hilfen.MitDialogen(() => doppelklick.Invoke(tabelle, new object[] { new DataGridViewCellEventArgs(0, 0) }), antworten);
         }
 
         private static bool ÖffnetNurLesend(Suche suche)

@@ -1227,7 +1227,7 @@ namespace eFÜ_Modul_Patientenverwaltung.Forms
 			this.tbl_patienten.RowTemplate.Height = 28;
 			this.tbl_patienten.Size = new Size(973, 455);
 			this.tbl_patienten.TabIndex = 100000128;
-			this.tbl_patienten.CellContentDoubleClick += new DataGridViewCellEventHandler(this.tbl_patienten_CellContentDoubleClick);
+			this.tbl_patienten.CellDoubleClick += new DataGridViewCellEventHandler(this.tbl_patienten_CellContentDoubleClick);
 			// 
 			// dataGridViewTextBoxColumn6
 			// 
