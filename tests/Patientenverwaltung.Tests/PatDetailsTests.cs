@@ -50,6 +50,27 @@ namespace Patientenverwaltung.Tests
         }
 
         [Fact]
+        public void EinsatzabschnitteAusDemEinsatzordnerUndAlterUnter18Orange()
+        {
+            Hilfen.NeuerOrdner();
+            Directory.CreateDirectory(Path.Combine(Hilfen.Ordner, "Einsatzabschnitte", "EA Nord"));
+            Directory.CreateDirectory(Path.Combine(Hilfen.Ordner, "Einsatzabschnitte", "EA West"));
+            Hilfen.SchreibePatienten(new Patient { PatNr = "1", Name = "Kind", Geburstag = SucheTests.GeborenVor(10) });
+            var werte = new List<object>();
+            using (var suche = ÖffneSuche())
+            {
+                Bearbeite(suche, f =>
+                {
+                    werte.AddRange(E<ComboBox>(f, "txt_ea").Items.Cast<object>().OrderBy(x => x));
+                    werte.Add(E<MaskedTextBox>(f, "txt_gb").BackColor);
+                    werte.Add(E<TextBox>(f, "txt_alter").Text);
+                    f.Close();
+                });
+            }
+            Assert.Equal(new object[] { "EA Nord", "EA West", Color.Orange, "10" }, werte);
+        }
+
+        [Fact]
         public void VergebeneNummerWirdAbgewiesenEigeneNummerSpeichert()
         {
             Hilfen.NeuerOrdner();
