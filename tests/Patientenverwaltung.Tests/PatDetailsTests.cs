@@ -74,21 +74,23 @@ namespace Patientenverwaltung.Tests
         public void VergebeneNummerWirdAbgewiesenEigeneNummerSpeichert()
         {
             Hilfen.NeuerOrdner();
-            Hilfen.SchreibePatienten(new Patient { PatNr = "1", Name = "Meier" }, new Patient { PatNr = "2", Name = "Schulz" });
+            Hilfen.SchreibePatienten(new Patient { PatNr = "12", Name = "Meier" }, new Patient { PatNr = "13", Name = "Schulz" });
             var werte = new List<object>();
             using (var suche = ÖffneSuche())
             {
                 Bearbeite(suche, f =>
                 {
+                    // Typed as a user types, one character at a time.
                     var nummer = E<TextBox>(f, "txt_nummer");
-                    nummer.Text = "2";
+                    nummer.Text = "1";
+                    nummer.Text = "13";
                     werte.Add(nummer.BackColor);
                     f.BeginInvoke(new Action(() =>
                     {
                         E<Button>(f, "button1").PerformClick();
                         werte.Add(f.Visible);
-                        nummer.Text = "2";
                         nummer.Text = "1";
+                        nummer.Text = "12";
                         using (var retter = new System.Windows.Forms.Timer { Interval = 100, Enabled = true })
                         {
                             // A second refusal would wait for an answer forever: answer it, so the test fails instead.
@@ -100,7 +102,7 @@ namespace Patientenverwaltung.Tests
                 }, m => { werte.Add(m.Text); m.DialogResult = DialogResult.OK; });
             }
             Assert.Equal(new object[] { Color.Red, "Error", true }, werte);
-            Assert.Equal(new[] { "1", "2" }, Hilfen.LiesPatienten().Select(p => p.PatNr));
+            Assert.Equal(new[] { "12", "13" }, Hilfen.LiesPatienten().Select(p => p.PatNr));
         }
 
         [Fact]

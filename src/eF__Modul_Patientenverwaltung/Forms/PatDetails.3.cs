@@ -510,6 +510,7 @@ namespace eFÜ_Modul_Patientenverwaltung.Forms
                 {
                     tb.BackColor = Color.White;
                     PatNrEindeutig = true;
+                    PatNr = txt_nummer.Text;
                 }
             }
             else
