@@ -675,6 +675,7 @@ namespace eFÜ_Modul_Patientenverwaltung.Forms
             PrintDialog printDialog_1 = new PrintDialog();
             printDialog_1.Document = printDocument_1;
             printDialog_1.UseEXDialog = true;
+            printFont.Dispose();
             printFont = new Font("Arial", 8);
             if (DialogResult.OK == printDialog_1.ShowDialog())
             {
@@ -688,6 +689,7 @@ namespace eFÜ_Modul_Patientenverwaltung.Forms
             PrintDialog printDialog_2 = new PrintDialog();
             printDialog_2.Document = printDocument_2;
             printDialog_2.UseEXDialog = true;
+            printFont.Dispose();
             printFont = new Font("Arial", 8);
             if (DialogResult.OK == printDialog_2.ShowDialog())
             {

@@ -163,6 +163,9 @@ namespace eFÜ_Modul_Patientenverwaltung.Forms
             e.Graphics.DrawLine(blackPen_single, pa.Width / 2, top_row + 500, pa.Width / 2 + 141, top_row + 500);
             e.Graphics.DrawLine(blackPen_single, pa.Width / 2 + 140, top_row + 500, pa.Width / 2 + 170, top_row + 480);
             #endregion
+
+            MyImage.Dispose(); MyImage_2.Dispose(); MyImage_3.Dispose();
+            blackPen_single.Dispose(); p_font.Dispose(); p_font_small.Dispose(); p_font_big.Dispose(); p_font_big_big.Dispose();
 		}
 
         private void PrintDocument_2_PrintPage(object sender, PrintPageEventArgs e)
@@ -224,6 +227,8 @@ namespace eFÜ_Modul_Patientenverwaltung.Forms
 
 
             e.Graphics.DrawString("Erstellt mit eFÜ-Modul Patientenverwaltung von MiteRix Version 1.0 © 2017 MiteRix", p_font_small, Brushes.Black, 25, pa.Height - 30);
+
+            p_font_small.Dispose(); p_font.Dispose(); p_font_big.Dispose(); p_font_head.Dispose();
         }
 
         private void PrintDocument_1_BeginPrint(object sender, PrintEventArgs e) {
@@ -264,7 +269,7 @@ namespace eFÜ_Modul_Patientenverwaltung.Forms
         private void toolStripButton2_Click(object sender, EventArgs e)
         {
             Entlassen();
-            BettFreimachen();
+            if (EntlassenOhneTransport) BettFreimachen();
         }
 
         private void Entlassen ()
@@ -488,6 +493,10 @@ namespace eFÜ_Modul_Patientenverwaltung.Forms
                 Platz = ff.Name;
                 Bett = ff;
             }
+            else
+            {
+                Platz = "";
+            }
         }
 
         private void txt_gb_MaskInputRejected(object sender, MaskInputRejectedEventArgs e)
@@ -588,7 +597,7 @@ namespace eFÜ_Modul_Patientenverwaltung.Forms
                     break;
                 case Keys.F3: // Entlassen ohne Transport
                     Entlassen();
-                    BettFreimachen();
+                    if (EntlassenOhneTransport) BettFreimachen();
                     break;
                 case Keys.F4:
                     PrintVerweigerung();
@@ -619,7 +628,7 @@ namespace eFÜ_Modul_Patientenverwaltung.Forms
         private void f3ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Entlassen();
-            BettFreimachen();
+            if (EntlassenOhneTransport) BettFreimachen();
         }
     }
 }
