@@ -77,7 +77,8 @@ namespace eFÜ_Modul_Patientenverwaltung.Forms
                         PatVorOrtTransportpflichtig++;
                 }
 
-                if(Get_Alter(x.Geburstag) < 18)
+                int alter = Get_Alter(x.Geburstag);
+                if(alter >= 0 && alter < 18)
                 {
                     Patu18++;
 
@@ -228,7 +229,8 @@ namespace eFÜ_Modul_Patientenverwaltung.Forms
             }
             catch
             {
-                return 0;
+                // Unknown birth date: no age, so not counted as under 18.
+                return -1;
             }
 
         }
