@@ -40,6 +40,15 @@ namespace Patientenverwaltung.Tests
                 Assert.Equal(Color.Red, tabelle.Rows[0].Cells[1].Style.BackColor);
                 Assert.Equal(new object[] { "1", "T1 (rot)", "Kind", "10", "weiblich", "nein", "nein", "nein", "ja" }, ZeileWerte(tabelle.Rows[0]));
 
+                // Alter and Geschlecht typed and cleared again filter nothing.
+                foreach (var feld in new[] { "txt_alter", "txt_geschlecht" })
+                {
+                    Hilfen.Element<TextBox>(suche, feld).Text = "1";
+                    Hilfen.Element<TextBox>(suche, feld).Text = "";
+                }
+                suchen.PerformClick();
+                Assert.Equal(3, tabelle.Rows.Count);
+
                 Hilfen.Element<ComboBox>(suche, "comboBox_triage").SelectedItem = "T2 (gelb)";
                 suchen.PerformClick();
                 Assert.Equal("2", Assert.Single(tabelle.Rows.Cast<DataGridViewRow>()).Cells[0].Value);

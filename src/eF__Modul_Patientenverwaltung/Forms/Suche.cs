@@ -422,8 +422,6 @@ namespace eFÜ_Modul_Patientenverwaltung.Forms
 						if (patDetails.Geschlecht != pat.Geschlecht) VerlaufEintragen(pat, "// Geschlecht alt: ", pat.Geschlecht, patDetails.Geschlecht);
 						if (patDetails.Krankenkasse != pat.Krankenkasse) VerlaufEintragen(pat, "// Krankenkasse alt: ", pat.Krankenkasse, patDetails.Krankenkasse);
 						if (patDetails.Meldebild != pat.Meldebild) VerlaufEintragen(pat, "// Meldebild alt: ", pat.Meldebild, patDetails.Meldebild);
-						if (patDetails.NamePat != pat.Name) VerlaufEintragen(pat, "// Name alt: ", pat.Name, patDetails.NamePat);
-						if (patDetails.PatNr != pat.PatNr) VerlaufEintragen(pat, "// PatNr alt: ", pat.PatNr, patDetails.PatNr);
 						if (patDetails.Ort != pat.Ort) VerlaufEintragen(pat, "// Anschrift alt: ", pat.Ort, patDetails.Ort);
 						if (patDetails.Fachrichtung != pat.Fachrichtung) VerlaufEintragen(pat, "// Fachrichtung alt: ", pat.Fachrichtung, patDetails.Fachrichtung);
 						if (patDetails.Art != pat.Art) VerlaufEintragen(pat, "// Herkunft alt: ", pat.Art, patDetails.Art);
@@ -732,12 +730,12 @@ namespace eFÜ_Modul_Patientenverwaltung.Forms
 
 		private void txt_alter_TextChanged(object sender, EventArgs e)
 		{
-			this.Alter = this.txt_alter.Text;
+			this.Alter = this.txt_alter.Text == "" ? "?" : this.txt_alter.Text;
 		}
 
 		private void txt_geschlecht_TextChanged(object sender, EventArgs e)
 		{
-			this.Geschlecht = this.txt_geschlecht.Text;
+			this.Geschlecht = this.txt_geschlecht.Text == "" ? "?" : this.txt_geschlecht.Text;
 		}
 
 		private void comboBox_triage_SelectedIndexChanged(object sender, EventArgs e)
