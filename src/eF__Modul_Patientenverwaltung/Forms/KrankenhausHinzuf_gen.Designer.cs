@@ -137,7 +137,7 @@ namespace eFÜ_Modul_Patientenverwaltung.Forms
             "Innere Medizin", "Intensivmedizin", "Jugendklinik", "Jugendpsychiatrie", "Kardiologie", "Kieferorthopädie",
             "Kinderchirurgie", "Kinderkardiologie", "Kinderklinik", "Kinderradiologie", "Maximalversorger", "Mund-Kiefer-Gesichtschirurgie",
             "Neonatologie", "Nephrologie", "Neurochirurgie", "Neurologie", "Neuropädiatrie", "Neuroradiologie",
-            "Neuroradiologie", "Notfallmedizin", "Nuklearmedizin", "Onkologie", "Orthopädie", "Orthopädische Rheumatologie",
+            "Notfallmedizin", "Nuklearmedizin", "Onkologie", "Orthopädie", "Orthopädische Rheumatologie",
             "Päd. Intensivmedizin", "Palliativmedizin", "Pathologie ", "Plastische Chirurgie", "Pneumologie", "Psychiatrie & Psychotherapie",
             "Psychosomatik", "Psychotherapie ", "Radiologie", "Rechtsmedizin", "Rheumatologie", "Senologie",
             "Strahlentherapie", "Thoraxchirurgie", "Transfusionsmedizin", "Unfallchirurgie", "Urologie", "Verbrennungschirurgie",

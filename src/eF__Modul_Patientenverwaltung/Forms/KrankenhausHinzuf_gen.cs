@@ -49,7 +49,7 @@ namespace eFÜ_Modul_Patientenverwaltung.Forms
             {
                 if (checkedListBox1.Items.Contains(fachrichtung))
                 {
-                    int pos1 = checkedListBox1.FindString(fachrichtung);
+                    int pos1 = checkedListBox1.FindStringExact(fachrichtung);
                     checkedListBox1.SetItemChecked(pos1, true);
                 }
             }

@@ -72,11 +72,12 @@ namespace eFÜ.Patientenverwaltung.Klassen
 
         public void Open()
         {
+            XmlReader reader = null;
             try
             {
                 // The list is cleared first, so a missing file leaves no beds at all.
                 Betten.Clear();
-                XmlReader reader = XmlReader.Create(Environment.GetFolderPath(Environment.SpecialFolder.Personal) + @"\eFÜ-Patientenverwaltung\Config\Betten.xml");
+                reader = XmlReader.Create(Environment.GetFolderPath(Environment.SpecialFolder.Personal) + @"\eFÜ-Patientenverwaltung\Config\Betten.xml");
                 while (reader.Read())
                 {
                     try
@@ -115,7 +116,7 @@ namespace eFÜ.Patientenverwaltung.Klassen
             }
             catch (Exception)
             {
-
+                if (reader != null) reader.Close();
             }
         }
 
