@@ -25,14 +25,14 @@ namespace CTAPI
         public eFÜ_Modul_Patientenverwaltung.Klassen.Patient Pat = new eFÜ_Modul_Patientenverwaltung.Klassen.Patient();
 
         /// <summary>
-        /// Patient data is parsed before insurer data inside one try. An exception in the first
-        /// therefore skips the second and is swallowed, which leaves Pat partly filled.
+        /// Patient data is parsed before insurer data inside one try. Truncated or malformed card
+        /// data throws an InvalidDataException, so no partly filled Pat reaches the caller.
         /// </summary>
         public Result(byte[] PatData, byte[] VersData)
         {
 
             try { GetPatData(PatData); GetVersData(VersData); }
-            catch { }
+            catch (Exception ex) { throw new InvalidDataException("Kartendaten unvollständig oder fehlerhaft", ex); }
         }
 
         private void GetPatData(byte[] bytes)

@@ -72,16 +72,11 @@ namespace Patientenverwaltung.Tests
         }
 
         [Fact]
-        public void KurzesGeburtsdatumLässtDenRestLeer()
+        public void KurzesGeburtsdatumIstEinFehler()
         {
-            Result result = new Result(
+            Assert.Throws<InvalidDataException>(() => new Result(
                 Personendaten("<Nachname>Meier</Nachname><Geburtsdatum>1980</Geburtsdatum><Vorname>Anna</Vorname>"),
-                Versicherungsdaten("<Versicherung><Versicherter><Schutz><Kostentraeger><Name>Musterkasse</Name></Kostentraeger></Schutz></Versicherter></Versicherung>"));
-
-            Assert.Equal("Meier", result.Pat.Name);
-            Assert.Equal("", result.Pat.Geburstag);
-            Assert.Equal("", result.Pat.Vorname);
-            Assert.Equal("", result.Pat.Krankenkasse);
+                Versicherungsdaten("<Versicherung><Versicherter><Schutz><Kostentraeger><Name>Musterkasse</Name></Kostentraeger></Schutz></Versicherter></Versicherung>")));
         }
 
         [Fact]
