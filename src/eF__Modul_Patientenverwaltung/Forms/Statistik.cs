@@ -272,19 +272,21 @@ namespace eFÜ_Modul_Patientenverwaltung.Forms
             printDocument.DocumentName = "Statistik";
             printDocument.PrintPage += (s, ev) =>
             {
-                Bitmap bild = new Bitmap(this.ClientSize.Width, this.ClientSize.Height);
-                using (Graphics g = Graphics.FromImage(bild))
+                using (Bitmap bild = new Bitmap(this.ClientSize.Width, this.ClientSize.Height))
                 {
-                    g.Clear(Color.White);
-                    foreach (Control c in this.Controls)
+                    using (Graphics g = Graphics.FromImage(bild))
                     {
-                        if (c is Label)
-                            g.DrawString(c.Text, c.Font, new SolidBrush(c.ForeColor), c.Location);
-                        if (c is Panel)
-                            g.FillRectangle(new SolidBrush(c.BackColor), c.Bounds);
+                        g.Clear(Color.White);
+                        foreach (Control c in this.Controls)
+                        {
+                            if (c is Label)
+                                using (Brush pinsel = new SolidBrush(c.ForeColor)) g.DrawString(c.Text, c.Font, pinsel, c.Location);
+                            if (c is Panel)
+                                using (Brush pinsel = new SolidBrush(c.BackColor)) g.FillRectangle(pinsel, c.Bounds);
+                        }
                     }
+                    ev.Graphics.DrawImage(bild, 30, 50);
                 }
-                ev.Graphics.DrawImage(bild, 30, 50);
             };
             PrintDialog printDialog = new PrintDialog();
             printDialog.Document = printDocument;
