@@ -161,14 +161,15 @@ namespace Patientenverwaltung.Tests
             Hilfen.SchreibePatienten(new Patient { PatNr = "1", Name = "Meier", Platz = "Bett 1" });
             using (var suche = ÖffneSuche())
             {
+                Action<Form> übergabe = w => { E<ComboBox>(w, "comboBox1").Text = "Angehörige"; E<Button>(w, "button1").PerformClick(); };
                 // Answered No: the patient stays and keeps the bed.
                 Bearbeite(suche, f => f.BeginInvoke(new Action(() => { Hilfen.Menü(f, "toolStripButton2").PerformClick(); f.Close(); })),
-                    w => { E<ComboBox>(w, "comboBox1").Text = "Angehörige"; E<Button>(w, "button1").PerformClick(); },
+                    übergabe,
                     m => m.DialogResult = DialogResult.No);
                 Assert.Equal(new[] { "True" }, Belegt());
                 E<Button>(suche, "button1").PerformClick();
                 Bearbeite(suche, f => f.BeginInvoke(new Action(() => Hilfen.Menü(f, "toolStripButton2").PerformClick())),
-                    w => { E<ComboBox>(w, "comboBox1").Text = "Angehörige"; E<Button>(w, "button1").PerformClick(); },
+                    übergabe,
                     m => m.DialogResult = DialogResult.Yes);
                 Assert.Equal(new[] { "False" }, Belegt());
                 var pat = Hilfen.LiesPatienten().Single();
