@@ -87,7 +87,7 @@ namespace eFÜ_Modul_Patientenverwaltung.Forms
 
 		private DataGridViewTextBoxColumn dataGridViewTextBoxColumn10;
 
-		private DataGridViewTextBoxColumn Geschlechtdasdasd;
+		private DataGridViewTextBoxColumn Geschlechtsspalte;
 
 		private DataGridViewTextBoxColumn Column11;
 
@@ -113,29 +113,29 @@ namespace eFÜ_Modul_Patientenverwaltung.Forms
 		{
 			foreach (DataGridViewRow dataGridViewRow in this.tbl_patienten.Rows)
 			{
-				int num = dataGridViewRow.Index % 2;
-				if (num == 1)
+				int rest = dataGridViewRow.Index % 2;
+				if (rest == 1)
 				{
 					dataGridViewRow.DefaultCellStyle.BackColor = Color.White;
 				}
-				if (num == 0)
+				if (rest == 0)
 				{
 					dataGridViewRow.DefaultCellStyle.BackColor = Color.LightGray;
 				}
-				string text = dataGridViewRow.Cells[1].Value.ToString();
-				if (text != null)
+				string triage = dataGridViewRow.Cells[1].Value.ToString();
+				if (triage != null)
 				{
-					if (!(text == "T1 (rot)"))
+					if (!(triage == "T1 (rot)"))
 					{
-						if (!(text == "T2 (gelb)"))
+						if (!(triage == "T2 (gelb)"))
 						{
-							if (!(text == "T3 (grün)"))
+							if (!(triage == "T3 (grün)"))
 							{
-								if (!(text == "T4 (blau)"))
+								if (!(triage == "T4 (blau)"))
 								{
-									if (!(text == "Weiß (nicht gesichtet)"))
+									if (!(triage == "Weiß (nicht gesichtet)"))
 									{
-										if (text == "Tot (schwarz)")
+										if (triage == "Tot (schwarz)")
 										{
 											dataGridViewRow.Cells[1].Style.BackColor = Color.Black;
 											dataGridViewRow.Cells[1].Style.ForeColor = Color.White;
@@ -217,12 +217,11 @@ namespace eFÜ_Modul_Patientenverwaltung.Forms
 			try
 			{
 				StreamReader streamReader = new StreamReader(Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\eFÜ-Patientenverwaltung\\Patienten.xml");
-				string text = streamReader.ReadToEnd();
+				string daten = streamReader.ReadToEnd();
 				streamReader.Close();
-				if (!string.IsNullOrWhiteSpace(text))
+				if (!string.IsNullOrWhiteSpace(daten))
 				{
-					Verschlüsslung verschlüsslung = new Verschlüsslung("pat");
-					this.Patienten = XMLWrapper.Deserialize<List<Patient>>(verschlüsslung.Entschlüsseln(text));
+					this.Patienten = XMLWrapper.Deserialize<List<Patient>>(new Verschlüsslung("pat").Entschlüsseln(daten));
 				}
 				this.Akt();
 			}
@@ -233,28 +232,26 @@ namespace eFÜ_Modul_Patientenverwaltung.Forms
 
 		public static int Get_Alter(string SGeburstag)
 		{
-			int result;
 			try
 			{
 				DateTime d = Convert.ToDateTime(SGeburstag);
-				int num = DateTime.Now.Year - d.Year;
-				d = d.AddYears(num);
+				int alter = DateTime.Now.Year - d.Year;
+				d = d.AddYears(alter);
 				if (DateTime.Now.CompareTo(d) < 0)
 				{
-					num--;
+					alter--;
 				}
-				result = num;
+				return alter;
 			}
 			catch
 			{
-				result = 0;
+				return 0;
 			}
-			return result;
 		}
 
 		private static void VerlaufEintragen(Patient pat, string bezeichnung, object alt, object neu)
 		{
-			pat.ZeitVerlauf.Add(string.Concat(new object[] { DateTime.Now.ToString(), bezeichnung, alt, " neu: ", neu }));
+			pat.ZeitVerlauf.Add(DateTime.Now.ToString() + bezeichnung + alt + " neu: " + neu);
 		}
 
 		private void EditPat(DataGridView Tbl, DataGridViewCellEventArgs E)
@@ -662,8 +659,7 @@ namespace eFÜ_Modul_Patientenverwaltung.Forms
 
 		private void SavePatienten()
 		{
-			Verschlüsslung verschlüsslung = new Verschlüsslung("pat");
-			File.WriteAllText(Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\eFÜ-Patientenverwaltung\\Patienten.xml", verschlüsslung.Verschlüsseln(XMLWrapper.Serialize<List<Patient>>(this.Patienten)));
+			File.WriteAllText(Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\eFÜ-Patientenverwaltung\\Patienten.xml", new Verschlüsslung("pat").Verschlüsseln(XMLWrapper.Serialize(this.Patienten)));
 		}
 
 		private void button1_Click(object sender, EventArgs e)
@@ -708,7 +704,7 @@ namespace eFÜ_Modul_Patientenverwaltung.Forms
 			}
 			foreach (Patient patient in treffer)
 			{
-				this.tbl_patienten.Rows.Add(new object[] { patient.PatNr, patient.Triage, patient.Name, Get_Alter(patient.Geburstag).ToString(), patient.Geschlecht, PatDetails.BoolToString(patient.NAPflichtig), PatDetails.BoolToString(patient.Transportpflichtig), PatDetails.BoolToString(patient.Intubiert), PatDetails.BoolToString(patient.Infektiös) });
+				this.tbl_patienten.Rows.Add(patient.PatNr, patient.Triage, patient.Name, Get_Alter(patient.Geburstag).ToString(), patient.Geschlecht, PatDetails.BoolToString(patient.NAPflichtig), PatDetails.BoolToString(patient.Transportpflichtig), PatDetails.BoolToString(patient.Intubiert), PatDetails.BoolToString(patient.Infektiös));
 			}
 			this.Akt();
 		}
@@ -965,7 +961,7 @@ namespace eFÜ_Modul_Patientenverwaltung.Forms
 			this.dataGridViewTextBoxColumn7 = new DataGridViewTextBoxColumn();
 			this.dataGridViewTextBoxColumn9 = new DataGridViewTextBoxColumn();
 			this.dataGridViewTextBoxColumn10 = new DataGridViewTextBoxColumn();
-			this.Geschlechtdasdasd = new DataGridViewTextBoxColumn();
+			this.Geschlechtsspalte = new DataGridViewTextBoxColumn();
 			this.Column11 = new DataGridViewTextBoxColumn();
 			this.Column1 = new DataGridViewTextBoxColumn();
 			this.Column12 = new DataGridViewTextBoxColumn();
@@ -1215,7 +1211,7 @@ namespace eFÜ_Modul_Patientenverwaltung.Forms
 			this.tbl_patienten.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells;
 			this.tbl_patienten.BackgroundColor = Color.White;
 			this.tbl_patienten.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-			this.tbl_patienten.Columns.AddRange(new DataGridViewColumn[] { this.dataGridViewTextBoxColumn6, this.dataGridViewTextBoxColumn7, this.dataGridViewTextBoxColumn9, this.dataGridViewTextBoxColumn10, this.Geschlechtdasdasd, this.Column11, this.Column1, this.Column12, this.Column13 });
+			this.tbl_patienten.Columns.AddRange(new DataGridViewColumn[] { this.dataGridViewTextBoxColumn6, this.dataGridViewTextBoxColumn7, this.dataGridViewTextBoxColumn9, this.dataGridViewTextBoxColumn10, this.Geschlechtsspalte, this.Column11, this.Column1, this.Column12, this.Column13 });
 			this.tbl_patienten.Location = new Point(15, 159);
 			this.tbl_patienten.Name = "tbl_patienten";
 			this.tbl_patienten.ReadOnly = true;
@@ -1258,12 +1254,12 @@ namespace eFÜ_Modul_Patientenverwaltung.Forms
 			this.dataGridViewTextBoxColumn10.Name = "dataGridViewTextBoxColumn10";
 			this.dataGridViewTextBoxColumn10.ReadOnly = true;
 			// 
-			// Geschlechtdasdasd
+			// Geschlechtsspalte
 			// 
-			this.Geschlechtdasdasd.HeaderText = "Geschlecht";
-			this.Geschlechtdasdasd.Name = "Geschlechtdasdasd";
-			this.Geschlechtdasdasd.ReadOnly = true;
-			this.Geschlechtdasdasd.Width = 121;
+			this.Geschlechtsspalte.HeaderText = "Geschlecht";
+			this.Geschlechtsspalte.Name = "Geschlechtsspalte";
+			this.Geschlechtsspalte.ReadOnly = true;
+			this.Geschlechtsspalte.Width = 121;
 			// 
 			// Column11
 			// 
