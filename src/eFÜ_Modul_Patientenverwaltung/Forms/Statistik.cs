@@ -153,62 +153,62 @@ namespace eFÜ_Modul_Patientenverwaltung.Forms
             lb_patu18vorort.Text = Patu18VorOrt.ToString();
             
 
-            double z3, x3, y3;
+            double anteil, anzahl, gesamt;
 
             int Balken = 300;
 
-            x3 = Convert.ToDouble(T1);
-            y3 = Convert.ToDouble(Math.Max(Patienten.Count, 1));
+            anzahl = T1;
+            gesamt = Math.Max(Patienten.Count, 1);
 
-            z3 = x3 / y3;
-            p_t1.Width = (int)(Balken * z3);
+            anteil = anzahl / gesamt;
+            p_t1.Width = (int)(Balken * anteil);
 
-            x3 = Convert.ToDouble(T2);
+            anzahl = T2;
 
-            z3 = x3 / y3;
-            p_t2.Width = (int)(Balken * z3);
+            anteil = anzahl / gesamt;
+            p_t2.Width = (int)(Balken * anteil);
 
-            x3 = Convert.ToDouble(T3);
+            anzahl = T3;
 
-            z3 = x3 / y3;
-            p_t3.Width = (int)(Balken * z3);
+            anteil = anzahl / gesamt;
+            p_t3.Width = (int)(Balken * anteil);
 
-            x3 = Convert.ToDouble(T4);
+            anzahl = T4;
 
-            z3 = x3 / y3;
-            p_t4.Width = (int)(Balken * z3);
+            anteil = anzahl / gesamt;
+            p_t4.Width = (int)(Balken * anteil);
 
-            x3 = Convert.ToDouble(Tot);
+            anzahl = Tot;
 
-            z3 = x3 / y3;
-            p_tot.Width = (int)(Balken * z3);
+            anteil = anzahl / gesamt;
+            p_tot.Width = (int)(Balken * anteil);
 
 
 
-            x3 = Convert.ToDouble(T1VorOrt);
+            anzahl = T1VorOrt;
 
-            z3 = x3 / y3;
-            p_t1_ort.Width = (int)(Balken * z3);
+            anteil = anzahl / gesamt;
+            p_t1_ort.Width = (int)(Balken * anteil);
 
-            x3 = Convert.ToDouble(T2VorOrt);
+            anzahl = T2VorOrt;
 
-            z3 = x3 / y3;
-            p_t2_ort.Width = (int)(Balken * z3);
+            anteil = anzahl / gesamt;
+            p_t2_ort.Width = (int)(Balken * anteil);
 
-            x3 = Convert.ToDouble(T3VorOrt);
+            anzahl = T3VorOrt;
 
-            z3 = x3 / y3;
-            p_t3_ort.Width = (int)(Balken * z3);
+            anteil = anzahl / gesamt;
+            p_t3_ort.Width = (int)(Balken * anteil);
 
-            x3 = Convert.ToDouble(T4VorOrt);
+            anzahl = T4VorOrt;
 
-            z3 = x3 / y3;
-            p_t4_ort.Width = (int)(Balken * z3);
+            anteil = anzahl / gesamt;
+            p_t4_ort.Width = (int)(Balken * anteil);
 
-            x3 = Convert.ToDouble(TotVorOrt);
+            anzahl = TotVorOrt;
 
-            z3 = x3 / y3;
-            p_tot_ort.Width = (int)(Balken * z3);
+            anteil = anzahl / gesamt;
+            p_tot_ort.Width = (int)(Balken * anteil);
         }
 
         public static int Get_Alter(string SGeburstag)
@@ -243,14 +243,12 @@ namespace eFÜ_Modul_Patientenverwaltung.Forms
             try
             {
                 StreamReader sr = new StreamReader(Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\eFÜ-Patientenverwaltung\\Patienten.xml");
-                string soev = sr.ReadToEnd();
+                string daten = sr.ReadToEnd();
                 sr.Close();
 
-                if (!string.IsNullOrWhiteSpace(soev))
+                if (!string.IsNullOrWhiteSpace(daten))
                 {
-                    Verschlüsslung ConvertVersch = new Verschlüsslung("pat");
-
-                    Patienten = XMLWrapper.Deserialize<List<Patient>>(ConvertVersch.Entschlüsseln(soev));
+                    Patienten = XMLWrapper.Deserialize<List<Patient>>(new Verschlüsslung("pat").Entschlüsseln(daten));
                 }
 
             }
