@@ -49,8 +49,7 @@ namespace eFÜ_Modul_Patientenverwaltung.Forms
             {
                 if (checkedListBox1.Items.Contains(fachrichtung))
                 {
-                    int pos1 = checkedListBox1.FindStringExact(fachrichtung);
-                    checkedListBox1.SetItemChecked(pos1, true);
+                    checkedListBox1.SetItemChecked(checkedListBox1.FindStringExact(fachrichtung), true);
                 }
             }
             
@@ -87,9 +86,9 @@ namespace eFÜ_Modul_Patientenverwaltung.Forms
         {
             // Clearing first stops the preloaded names from being added twice.
             Fachrichtungen.Clear();
-            foreach (object s1 in checkedListBox1.CheckedItems)
+            foreach (object fachrichtung in checkedListBox1.CheckedItems)
             {
-                Fachrichtungen.Add(s1.ToString());
+                Fachrichtungen.Add(fachrichtung.ToString());
             }
             Straße = txt_ort.Text;
             FaxNr = txt_fax.Text;
@@ -117,8 +116,8 @@ namespace eFÜ_Modul_Patientenverwaltung.Forms
             // the box and Ort.
             if (txt_plz.Text.Length >= 5)
             {
-                var plz = new OrtPLZ();
-                var ort = plz.PLZS.Find(x => x.PLZ == txt_plz.Text);
+                var plzVerzeichnis = new OrtPLZ();
+                var ort = plzVerzeichnis.PLZS.Find(x => x.PLZ == txt_plz.Text);
                 if (ort != null)
                 {
                     textBox2.Text = ort.Ort;

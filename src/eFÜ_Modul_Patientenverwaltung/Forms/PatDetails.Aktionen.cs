@@ -253,9 +253,9 @@ namespace eFÜ_Modul_Patientenverwaltung.Forms
 
         private void Delete ()
         {
-            DialogResult result2 = MessageBox.Show("Achtung, Patient: " + this.PatNr +
+            DialogResult antwort = MessageBox.Show("Achtung, Patient: " + this.PatNr +
                " wirklich löschen?", "Sind Sie sicher?", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
-            if (result2 == DialogResult.Yes)
+            if (antwort == DialogResult.Yes)
             {
                 this.Löschen = true;
                 this.Close();
@@ -278,9 +278,9 @@ namespace eFÜ_Modul_Patientenverwaltung.Forms
             pew.ShowDialog();
             if (!String.IsNullOrWhiteSpace(pew.Übergabe))
             {
-                DialogResult result2 = MessageBox.Show("Achtung, Patient: " + this.PatNr +
+                DialogResult antwort = MessageBox.Show("Achtung, Patient: " + this.PatNr +
                     " wirklich ohne Transport entlassen?", "Sind Sie sicher?", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
-                if (result2 == DialogResult.Yes)
+                if (antwort == DialogResult.Yes)
                 {
                     this.EntlassenOhneTransport = true;
                     this.Transportpflichtig = false;
@@ -440,9 +440,9 @@ namespace eFÜ_Modul_Patientenverwaltung.Forms
 
         private void toolStripButton3_Click_1(object sender, EventArgs e)
         {
-            DialogResult result2 = MessageBox.Show("Achtung, Patient: " + this.PatNr +
+            DialogResult antwort = MessageBox.Show("Achtung, Patient: " + this.PatNr +
                     " zur Veranstalltung entlassen?", "Sind Sie sicher?", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
-            if (result2 == DialogResult.Yes)
+            if (antwort == DialogResult.Yes)
             {
                 this.EntlassenOhneTransport = true;
                 this.Transportpflichtig = false;
@@ -477,21 +477,21 @@ namespace eFÜ_Modul_Patientenverwaltung.Forms
         {
             if (!String.IsNullOrWhiteSpace(Platz))
             {
-                var f = Bettenübersicht.Betten.Find(x => x.Name == Platz);
-                f.Belegt = false;
+                var altesBett = Bettenübersicht.Betten.Find(x => x.Name == Platz);
+                altesBett.Belegt = false;
             }
 
             var nr = cb_platz.Text;
-            var ff = Bettenübersicht.Betten.Find(x => x.Name == nr);
-            if (ff != null)
+            var neuesBett = Bettenübersicht.Betten.Find(x => x.Name == nr);
+            if (neuesBett != null)
             {
-                ff.Belegt = true;
+                neuesBett.Belegt = true;
             }
             Bettenübersicht.Save();
-            if (ff != null)
+            if (neuesBett != null)
             {
-                Platz = ff.Name;
-                Bett = ff;
+                Platz = neuesBett.Name;
+                Bett = neuesBett;
             }
             else
             {
@@ -538,8 +538,8 @@ namespace eFÜ_Modul_Patientenverwaltung.Forms
             this.PLZ = tb.Text;
             if (!(txt_plz.Text.Length < 5))
             {
-                var n = new eFÜ_Modul_Patientenverwaltung.Klassen.OrtPLZ();
-                var found = n.PLZS.Find(x => x.PLZ == txt_plz.Text);
+                var plzVerzeichnis = new eFÜ_Modul_Patientenverwaltung.Klassen.OrtPLZ();
+                var found = plzVerzeichnis.PLZS.Find(x => x.PLZ == txt_plz.Text);
                 if (found != null)
                 {
                     txt_anschrift.Text = found.Ort;
