@@ -39,7 +39,7 @@ namespace CTAPI
         {
             // Bytes 0 and 1 give the compressed length, high byte first. For example, 0x01 0x2C is
             // 300, so bytes 2 to 301 are inflated.
-            int start = ((int)bytes[0] << 8) + (int)bytes[1];
+            int start = (bytes[0] << 8) + bytes[1];
             byte[] newBytes = new byte[start];
             Array.Copy(bytes, 2, newBytes, 0, newBytes.Length);
 
@@ -57,8 +57,7 @@ namespace CTAPI
                                 // Card dates come as yyyyMMdd and become dd.MM.yyyy, so 19800315
                                 // gives 15.03.1980. A value shorter than eight characters throws
                                 // and ends all further parsing.
-                                string d = Datum.Substring(6, 2) + "." + Datum.Substring(4, 2) + "." + Datum.Substring(0,4);
-                                Pat.Geburstag = d; break;
+                                Pat.Geburstag = Datum.Substring(6, 2) + "." + Datum.Substring(4, 2) + "." + Datum.Substring(0,4); break;
                             case "Vorname": Pat.Vorname = reader.ReadString(); break;
                             case "Nachname": Pat.Name = reader.ReadString(); break;
                             case "Postleitzahl": Pat.PLZ = reader.ReadString(); break;
@@ -85,11 +84,11 @@ namespace CTAPI
         private void GetVersData(byte[] bytes)
         {
             //get lengths of PatData and VersData
-            int start = ((int)bytes[0] << 8) + (int)bytes[1];
+            int start = (bytes[0] << 8) + bytes[1];
             // Bytes 0-1 and 2-3 are read as the start and end offsets of the compressed block. For
             // example, 0x00 0x08 0x01 0x00 copies bytes 8 to 255, which is 248 bytes. An end below
             // the start throws.
-            int end = ((int)bytes[2] << 8) + (int)bytes[3];
+            int end = (bytes[2] << 8) + bytes[3];
 
             //copy XML-Data debending on start end end reference
             byte[] newBytes = new byte[end - start];

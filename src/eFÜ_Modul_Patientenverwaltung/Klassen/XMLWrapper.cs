@@ -34,10 +34,9 @@ namespace eFÜ_Modul_Patientenverwaltung.Klassen
 
         public static T Deserialize<T>(string xml)
         {
-            T result;
             if (string.IsNullOrEmpty(xml))
             {
-                result = default(T);
+                return default(T);
             }
             else
             {
@@ -47,11 +46,10 @@ namespace eFÜ_Modul_Patientenverwaltung.Klassen
                 {
                     using (XmlReader xmlReader = XmlReader.Create(stringReader, settings))
                     {
-                        result = (T)xmlSerializer.Deserialize(xmlReader);
+                        return (T)xmlSerializer.Deserialize(xmlReader);
                     }
                 }
             }
-            return result;
         }
     }
 }

@@ -90,7 +90,7 @@ namespace eFÜ.Patientenverwaltung.Klassen
                                 // elements that follow fill the last bed in the list. A child
                                 // element before any Bett has no bed to fill and fails at index
                                 // -1.
-                                case "Bett": Bett NeuesBett = new Bett(); Betten.Add(NeuesBett); break;
+                                case "Bett": Betten.Add(new Bett()); break;
 
                                 case "Art": Betten[Betten.Count - 1].Art = reader.ReadString(); break;
                                 case "Belegt": Betten[Betten.Count - 1].Belegt = Convert.ToBoolean(reader.ReadString()); break;
